@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class SoundManager : MonoBehaviour {
+
+	//my variables////
+	public bool musicEnabled = true;
+	//end my variables////
+}
