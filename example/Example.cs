@@ -1,4 +1,3 @@
-// Does the engine's part and no more: builds the scene's objects, wires their fields and sends them their messages.
 using System;
 using UnityEngine;
 using UnityEngine.UI;
