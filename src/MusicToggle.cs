@@ -11,6 +11,9 @@ public class MusicToggle : MonoBehaviour {
 		musicToggle.isOn = CustomUnitySingletonPersistent<SoundManager>.Instance.musicEnabled;
 		musicToggle.onValueChanged.AddListener(updateMusic);
 	}
+	void OnDisable () {
+		musicToggle.onValueChanged.RemoveListener(updateMusic);
+	}
 	////my functions////
 	public void updateMusic(bool newValue){
 		// The toggle's current state is stored rather than newValue, though both hold the same

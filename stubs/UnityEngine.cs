@@ -42,5 +42,8 @@ namespace UnityEngine.UI {
 		public void AddListener(Action<bool> call) {
 			listeners += call;
 		}
+		public void RemoveListener(Action<bool> call) {
+			listeners -= call;
+		}
 	}
 }
